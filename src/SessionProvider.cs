@@ -2,7 +2,7 @@
 using NHibernate.Cfg;
 using CinemaBookingSystem.DomainModel;
 
-namespace CinemaBookingSystem
+namespace CinemaBookingSystem.Data
 {
     public class SessionProvider
     {

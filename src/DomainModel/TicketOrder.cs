@@ -34,7 +34,7 @@ namespace CinemaBookingSystem.DomainModel
             set { orderStatusType = value; }
         }
 
-        private List<Seat> _seats;
+        private IList<Seat> _seats;
         /// <summary>
         /// The getter returns a copy, so adding to Seats directly neither changes the order nor
         /// updates the total; the setter copies and leaves the total unchanged.

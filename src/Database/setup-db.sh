@@ -1,0 +1,16 @@
+#!/usr/bin/env bash
+# Starts PostgreSQL 15 (cluster 15 main), creates the role and database of hibernate.cfg.xml,
+# and loads the schema and seed data. Running it again gives the same fresh database.
+set -euo pipefail
+cd "$(dirname "$0")"
+
+pg_ctlcluster 15 main status > /dev/null || pg_ctlcluster 15 main start
+
+runuser -u postgres -- psql -v ON_ERROR_STOP=1 -q <<'SQL'
+DROP DATABASE IF EXISTS cinema WITH (FORCE);
+DROP ROLE IF EXISTS cinema;
+CREATE ROLE cinema LOGIN PASSWORD 'cinema';
+CREATE DATABASE cinema OWNER cinema;
+SQL
+
+PGPASSWORD=cinema psql -v ON_ERROR_STOP=1 -q -h localhost -U cinema -d cinema -f schema.sql -f seed.sql
