@@ -8,9 +8,6 @@ namespace CinemaBookingSystem.DAO
 {
     public class TicketOrderDAO : RepositoryBase
     {
-        public TicketOrderDAO()
-            : base() { }
-
         public TicketOrderDAO(ISession session)
             : base(session) { }
 
