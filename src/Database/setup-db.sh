@@ -4,7 +4,12 @@
 set -euo pipefail
 cd "$(dirname "$0")"
 
-pg_ctlcluster 15 main status > /dev/null || pg_ctlcluster 15 main start
+# A new machine may keep the pid file of a server that no longer runs, its pid since taken
+# by another process; it is dropped when no postgres process is running.
+if ! pg_isready -q; then
+    pgrep -u postgres -x postgres > /dev/null || rm -f /var/lib/postgresql/15/main/postmaster.pid
+    pg_ctlcluster 15 main start
+fi
 
 runuser -u postgres -- psql -v ON_ERROR_STOP=1 -q <<'SQL'
 DROP DATABASE IF EXISTS cinema WITH (FORCE);
