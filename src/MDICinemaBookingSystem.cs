@@ -215,12 +215,14 @@ namespace CinemaBookingSystem
 
         private void proceedToCheckoutButton_Click(object sender, EventArgs e)
         {
-            CheckoutForm f = new CheckoutForm( CurrentOrder, DomainService );
-            f.ShowDialog();
-            // The order is cleared only when checkout reports completion. Closing the dialog any
-            // other way keeps the current selection.
-            if (f.CheckoutCompleted)
-                ResetToSearch();
+            using (CheckoutForm f = new CheckoutForm( CurrentOrder, DomainService ))
+            {
+                f.ShowDialog();
+                // The order is cleared only when checkout reports completion. Closing the dialog any
+                // other way keeps the current selection.
+                if (f.CheckoutCompleted)
+                    ResetToSearch();
+            }
         }
 
         private void ResetToSearch()

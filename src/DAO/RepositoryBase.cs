@@ -7,17 +7,20 @@ namespace CinemaBookingSystem.DAO
 {
     /// <summary>
     /// Each repository owns its session unless one is passed in; Dispose commits any open
-    /// transaction, then flushes and closes the session.
+    /// transaction, then flushes the session and closes it if this repository owns it.
     /// </summary>
     public class RepositoryBase : IRepository, IDisposable
     {
          protected ITransaction _transaction;
+
+        private readonly bool _ownsSession;
 
         public ISession Session { get; protected set; }
 
         public RepositoryBase()
         {
             Session = SessionProvider.OpenSession();
+            _ownsSession = true;
         }
 
         public RepositoryBase(ISession session)
@@ -39,13 +42,16 @@ namespace CinemaBookingSystem.DAO
         }
 
         /// <summary>
-        /// Rollback also closes the session, so this repository cannot be used afterwards.
+        /// Rollback also closes an owned session, so such a repository cannot be used afterwards.
         /// </summary>
         public void RollbackTransaction()
         {
             _transaction.Rollback();
             CloseTransaction();
-            CloseSession();
+            if (_ownsSession)
+            {
+                CloseSession();
+            }
         }
 
         private void CloseTransaction()
@@ -88,19 +94,28 @@ namespace CinemaBookingSystem.DAO
         #region Dispose
         /// <summary>
         /// Commit runs before Flush, so pending changes are kept unless RollbackTransaction was
-        /// called first.
+        /// called first. An owned session is closed even when the commit or flush fails.
         /// </summary>
         public void Dispose()
         {
-            if (_transaction != null)
+            try
             {
-                CommitTransaction();
-            }
+                if (_transaction != null)
+                {
+                    CommitTransaction();
+                }
 
-            if (Session != null)
+                if (Session != null)
+                {
+                    Session.Flush();
+                }
+            }
+            finally
             {
-                Session.Flush();
-                CloseSession();
+                if (Session != null && _ownsSession)
+                {
+                    CloseSession();
+                }
             }
         }
         #endregion

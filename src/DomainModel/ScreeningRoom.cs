@@ -64,11 +64,11 @@ namespace CinemaBookingSystem.DomainModel {
         public virtual void AddSeat(int pSeatRow, int pSeatColumn, SeatType pSeatType) {
             Seat seat = new Seat(pSeatRow, pSeatColumn, this, pSeatType);
             
-            this.seats.Add(seat);
+            ((List<Seat>)this.Seats).Add(seat);
         }
     
         public virtual void AddSeat(Seat pSeat) {
-            this.seats.Add(pSeat);
+            ((List<Seat>)this.Seats).Add(pSeat);
         }
     }
 }

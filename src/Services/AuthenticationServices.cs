@@ -14,13 +14,25 @@ namespace CinemaBookingSystem.Services
 
         /// <summary>
         /// The lookup runs inside one transaction, and that transaction is committed before the
-        /// user is returned.
+        /// user is returned. If the lookup fails, the transaction is rolled back, which closes the
+        /// DAO's session, so the next logon gets a new DAO.
         /// </summary>
         public ApplicationUser Logon(string username, string password)
         {
+            ApplicationUser user;
             ApplicationUserDAO.BeginTransaction();
-            ApplicationUser user = ApplicationUserDAO.LoginUser(username, password);
-            ApplicationUserDAO.CommitTransaction();
+            try
+            {
+                user = ApplicationUserDAO.LoginUser(username, password);
+                ApplicationUserDAO.CommitTransaction();
+            }
+            catch
+            {
+                ApplicationUserDAO failedDAO = ApplicationUserDAO;
+                ApplicationUserDAO = new ApplicationUserDAO();
+                failedDAO.RollbackTransaction();
+                throw;
+            }
 
             return user;
         }

@@ -53,10 +53,12 @@ namespace CinemaBookingSystem.Tests
             Assert.True(Ui.Find<TabControl>(main, "tc_ScreeningRoom").Visible);
             Assert.Equal(screening.ScreeningRoom.RoomName, Ui.Find<TabPage>(main, "tpScreeningRoom").Text);
             IList<Seat> available = main.DomainService.GetAvailableSeats(screening);
+            var grid = Ui.Find<TableLayoutPanel>(main, "standardTableLayoutPanel");
             foreach (PictureBox box in SeatBoxes(main))
             {
                 var seat = (Seat)box.Tag;
                 Assert.Equal("seat_R" + seat.SeatRow + "_C" + seat.SeatColumn, box.Name);
+                Assert.Equal(new TableLayoutPanelCellPosition(seat.SeatColumn - 1, seat.SeatRow - 1), grid.GetCellPosition(box));
                 Assert.Equal(seat.SeatRow >= 10 ? SeatType.PREMIER_SEAT : SeatType.STANDARD_SEAT, seat.SeatType.TypeName);
                 Assert.Equal(available.Contains(seat) ? Ui.Green : Ui.Red, Ui.Colour(box));
             }

@@ -15,7 +15,12 @@ namespace CinemaBookingSystem.Tests
         {
             using (ISession session = SessionProvider.OpenSession())
             {
-                Film film = new RepositoryBase(session).GetAll<Film>().Single(f => f.Title == "Enter the Dragon");
+                Film film;
+                // Disposing a repository that was handed the session leaves the session open.
+                using (var repository = new RepositoryBase(session))
+                {
+                    film = repository.GetAll<Film>().Single(f => f.Title == "Enter the Dragon");
+                }
                 var all = new ScreeningDAO(session).GetScreenings(film, DateTime.MinValue).OrderBy(s => s.ScreeningDateTime).ToList();
                 Screening first = all[0];
 
@@ -70,8 +75,11 @@ namespace CinemaBookingSystem.Tests
         [Fact]
         public void OrderTotalFollowsTheSeatsAddedAndRemoved()
         {
-            var standard = new Seat(1, 1, null, new SeatType(SeatType.STANDARD_SEAT, 7.50m));
-            var premier = new Seat(10, 1, null, new SeatType(SeatType.PREMIER_SEAT, 10.00m));
+            var room = new ScreeningRoom("Screen 1");
+            room.AddSeat(1, 1, new SeatType(SeatType.STANDARD_SEAT, 7.50m));
+            room.AddSeat(new Seat(10, 1, room, new SeatType(SeatType.PREMIER_SEAT, 10.00m)));
+            Seat standard = room.Seats.First(), premier = room.Seats.Last();
+            Assert.Same(room, standard.ScreeningRoom);
             var order = new TicketOrder();
 
             order.AddSeat(standard);
