@@ -25,8 +25,8 @@ namespace CinemaBookingSystem.DAO
         public IList<Screening> GetScreenings(Film film, DateTime fromDateTime)
         {
             return Session.CreateCriteria<Screening>()
-                .Add(Restrictions.Eq("Film", film))
-                .Add(Restrictions.Gt("ScreeningDateTime", fromDateTime))
+                .Add(Restrictions.Eq(Screening.FILM, film))
+                .Add(Restrictions.Gt(Screening.SCREENING_DATETIME, fromDateTime))
                 .List<Screening>();
         }
     }
