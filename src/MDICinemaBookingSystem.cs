@@ -199,13 +199,13 @@ namespace CinemaBookingSystem
             var film = (Film)lb_FilmTitle.SelectedItem;
             // Only screenings from the current time onward are requested, and each list item's Tag
             // holds its Screening for the search button to read.
-            var screeningIds = this.DomainService.GetScreeningTimes(film, DateTime.Now);
-            if( screeningIds.Count==0)
+            var screenings = this.DomainService.GetScreeningTimes(film, DateTime.Now);
+            if( screenings.Count==0)
             {
                 MessageBox.Show("There are no screenings available for this film");
                 return;
             }
-            foreach( Screening s in screeningIds )
+            foreach( Screening s in screenings )
             {
                 var item = new ListViewItem(new[] { s.ScreeningDateTime.ToLongDateString(), s.ScreeningDateTime.ToShortTimeString() }, -1);
                 item.Tag = s;
@@ -251,8 +251,8 @@ namespace CinemaBookingSystem
 
         private void Seat_Click( object sender, EventArgs e )
         {
-            PictureBox button = (PictureBox)sender;
-            Seat seat = (Seat)button.Tag;
+            PictureBox box = (PictureBox)sender;
+            Seat seat = (Seat)box.Tag;
             bool isStandard = seat.SeatType.TypeName==SeatType.STANDARD_SEAT;
             // Membership in CurrentOrder.Seats decides the toggle, so the image and the order must
             // stay in step. Amber marks a seat picked in this order and green a free seat.
@@ -261,17 +261,17 @@ namespace CinemaBookingSystem
             if (isSelected)
             {
                 if (isStandard)
-                    button.Image = global::CinemaBookingSystem.Properties.Resources.Standard_Green;
+                    box.Image = global::CinemaBookingSystem.Properties.Resources.Standard_Green;
                 else
-                    button.Image = global::CinemaBookingSystem.Properties.Resources.Premium_Green;
+                    box.Image = global::CinemaBookingSystem.Properties.Resources.Premium_Green;
                 CurrentOrder.RemoveSeat(seat);
             }
             else
             {
                 if (isStandard)
-                    button.Image = global::CinemaBookingSystem.Properties.Resources.Standard_Amber;
+                    box.Image = global::CinemaBookingSystem.Properties.Resources.Standard_Amber;
                 else
-                    button.Image = global::CinemaBookingSystem.Properties.Resources.Premium_Amber;
+                    box.Image = global::CinemaBookingSystem.Properties.Resources.Premium_Amber;
                 CurrentOrder.AddSeat(seat);
             }
 
