@@ -46,7 +46,7 @@ namespace CinemaBookingSystem.DomainModel
         }
 
         /// <summary>
-        /// Should be used instead of N-hibernates Seats.Add. Automatically updates TotalOrderPrice aswell.
+        /// Should be used instead of N-hibernates Seats.Add. Automatically updates OrderTotalPrice aswell.
         /// </summary>
         public virtual void AddSeat(Seat pSeat)
         {
