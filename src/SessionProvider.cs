@@ -8,6 +8,7 @@ namespace CinemaBookingSystem.Data
     {
 	 	private static ISessionFactory sessionFactory;	
 	 	private static Configuration configuration;	 	
+	 	private static readonly object padlock = new object();
 	 	
 	 	/// <summary>
 	 	/// Built once on first access, then reused.
@@ -16,15 +17,20 @@ namespace CinemaBookingSystem.Data
 	 	{
 	 	   	get 
 	 	   	{
-		   		if (configuration == null) 
+		   		lock (padlock)
 		   		{
-		   			configuration = new Configuration();
-					// Configure reads the NHibernate settings before mappings are added, and
-					// AddAssembly loads the mappings from the assembly containing Film.
-					configuration.Configure();
-					configuration.AddAssembly(typeof(Film).Assembly);
+		   			if (configuration == null) 
+		   			{
+		   				Configuration cfg = new Configuration();
+						// Configure reads the NHibernate settings before mappings are added, and
+						// AddAssembly loads the mappings from the assembly containing Film. The
+						// configuration is shared only once both have run.
+						cfg.Configure();
+						cfg.AddAssembly(typeof(Film).Assembly);
+						configuration = cfg;
+		   			}
+		   			return configuration;
 		   		}
-		   		return configuration;
 	 	   	}
 		}
 	 	
@@ -32,13 +38,16 @@ namespace CinemaBookingSystem.Data
 	 	{
 	 	   	get 
 	 	   	{
-		   	   	if (sessionFactory == null) 
-		   	   	{
-		   			// Building the factory is costly, so it is built once from the shared
-		   			// Configuration.
-		   			sessionFactory = Configuration.BuildSessionFactory();
+		   		lock (padlock)
+		   		{
+		   			if (sessionFactory == null) 
+		   			{
+		   				// Building the factory is costly, so it is built once from the shared
+		   				// Configuration, under the lock so that two first calls build one factory.
+		   				sessionFactory = Configuration.BuildSessionFactory();
+		   			}
+		   			return sessionFactory;
 		   		}
-		   		return sessionFactory;
 	 	   	}
 	 	}
  	
