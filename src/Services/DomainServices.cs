@@ -61,13 +61,22 @@ namespace CinemaBookingSystem.Services
         }
 
         /// <summary>
-        /// Saves the order with its seats in one transaction.
+        /// Saves the order with its seats in one transaction. A failed save rolls it back and
+        /// rethrows, so the shared session's later queries are not refused as in a failed transaction.
         /// </summary>
         public void SaveTicketOrder(TicketOrder order)
         {
             Repository.BeginTransaction();
-            Repository.Save(order);
-            Repository.CommitTransaction();
+            try
+            {
+                Repository.Save(order);
+                Repository.CommitTransaction();
+            }
+            catch
+            {
+                Repository.RollbackTransaction();
+                throw;
+            }
         }
 
         public IList<TicketOrder> GetCompletedOrders()
