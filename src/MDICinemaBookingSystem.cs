@@ -138,7 +138,7 @@ namespace CinemaBookingSystem
             this.CurrentOrder.Screening = screening;
             this.CurrentOrder.OrderDateTime = DateTime.Now;
             this.CurrentOrder.ApplicationUser = this.LoggedInUser;
-            this.CurrentOrder.OrderTotalPrice = new decimal(0);
+            this.CurrentOrder.OrderTotalPrice = decimal.Zero;
             this.CurrentOrder.OrderStatus = this.DomainService.GetOrderStatusType(OrderStatusType.STATUS_TYPE_PENDING);
             this.tc_ScreeningRoom.Visible = true;
 
